@@ -63,7 +63,7 @@ namespace CodeWalker.GameFiles
 
         public static RpfDirectoryEntry CreateDirectory(RpfDirectoryEntry dir, string name)
         {
-            RpfDirectoryEntry entry = new RpfDirectoryEntry { Name = name, File = dir.File, Parent = dir };
+            RpfDirectoryEntry entry = new RpfDirectoryEntry { Name = name, File = dir.File };
             dir.Directories.Add(entry);
             dir.File.Save();
             return entry;
@@ -184,7 +184,6 @@ namespace CodeWalker.GameFiles
     {
         public string Name;
         public RpfFile File;
-        public RpfDirectoryEntry Parent;
         public List<RpfDirectoryEntry> Directories = new List<RpfDirectoryEntry>();
         public List<RpfFileEntry> Files = new List<RpfFileEntry>();
 
