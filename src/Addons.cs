@@ -22,6 +22,7 @@ namespace Addon_Creator_Vehicles.UI
         /// </summary>
         public static void Create(string Type, string dlcName, string savePath)
         {
+            RpfFile rpfDLC = null;
             try
             {
 
@@ -30,13 +31,13 @@ namespace Addon_Creator_Vehicles.UI
                 // Directory.CreateDirectory does nothing when the folder already exists, so an
                 // earlier package in the same folder is not a problem at this step. A null or
                 // empty savePath throws here and goes straight to the catch, where the message
-                // then ends right after "at: ".
+                // then shows no folder after "at: ", only the cause.
                 Directory.CreateDirectory(savePath);
 
                 // Every later entry goes into this archive's root or a folder under it, so it has
                 // to be created before any of them. It is created without encryption, like the two
                 // nested archives below.
-                RpfFile rpfDLC = RpfFile.CreateNew(savePath, "dlc.rpf", RpfEncryption.OPEN);
+                rpfDLC = RpfFile.CreateNew(savePath, "dlc.rpf", RpfEncryption.OPEN);
                 // content.xml and setup2.xml are written for every Type, before the per-type
                 // branches, and from the same dlcName. Their bytes are null when Type is not one
                 // of the fourteen known values.
@@ -467,12 +468,13 @@ namespace Addon_Creator_Vehicles.UI
                 // branch, in which case the archive holds only the two root entries.
                 MessageBox.Show($"Successfully created dlc pack at: {savePath}");
             }
-            catch
+            catch (System.Exception ex)
             {
-                // Every exception from the try block ends here, whatever its cause, and all of
-                // them show this same text. The exception object is discarded. Nothing here
-                // removes the archive or the entries already written before the failure.
-                MessageBox.Show($"Error dlc pack already exist at: {savePath}");
+                // Every exception from the try block ends here and shows its own cause. An archive
+                // this call created is removed, so no partial pack stays; a dlc.rpf that was
+                // already there made CreateNew throw, rpfDLC is still null and the file is kept.
+                if (rpfDLC != null) File.Delete(Path.Combine(savePath, "dlc.rpf"));
+                MessageBox.Show($"Error creating dlc pack at: {savePath}{System.Environment.NewLine}{ex.Message}");
             }
         }
 

@@ -18,7 +18,7 @@ namespace AddonCreatorVehicles.Tests
     {
         const string Name = "mycar";
         const string Success = "Successfully created dlc pack at: ";
-        const string Error = "Error dlc pack already exist at: ";
+        const string Error = "Error creating dlc pack at: ";
 
         static readonly string[] PackFiles =
         {
@@ -138,14 +138,15 @@ namespace AddonCreatorVehicles.Tests
         }
 
         [Fact]
-        public void CreateReportsErrorAndKeepsExistingPack()
+        public void CreateReportsCauseAndKeepsExistingPack()
         {
             Message(() => Addons.Create("Sedan", Name, folder));
             byte[] first = File.ReadAllBytes(Path.Combine(folder, "dlc.rpf"));
 
-            Assert.Equal(Error + folder, Message(() => Addons.Create("Police", Name, folder)));
+            Assert.StartsWith(Error + folder + Environment.NewLine, Message(() => Addons.Create("Police", Name, folder)));
             Assert.Equal(first, File.ReadAllBytes(Path.Combine(folder, "dlc.rpf")));
-            Assert.Equal(Error, Message(() => Addons.Create("Sedan", Name, "")));
+            Exception cause = Record.Exception(() => Directory.CreateDirectory(""));
+            Assert.Equal(Error + Environment.NewLine + cause.Message, Message(() => Addons.Create("Sedan", Name, "")));
         }
 
         [Fact]
