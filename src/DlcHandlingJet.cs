@@ -15,9 +15,6 @@ namespace Addon_Creator_Vehicles.UI
 
         {
 
-            // CleanDlcName is assigned but never read. The name written into the file is DlcName,
-            // unmodified.
-            string CleanDlcName = DlcName;
 
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"UTF-8\"?>");

@@ -15,9 +15,6 @@ namespace Addon_Creator_Vehicles.UI
 
         {
 
-            // CleanDlcName is assigned but the name written into the file below is DlcName itself,
-            // exactly as passed in.
-            string CleanDlcName = DlcName;
             StringBuilder sb = new StringBuilder();
             sb.AppendLine("<?xml version=\"1.0\" encoding=\"UTF-8\"?>");
             sb.AppendLine("<CHandlingDataMgr>");

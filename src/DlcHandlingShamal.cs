@@ -14,8 +14,6 @@ namespace Addon_Creator_Vehicles.UI
 
         {
 
-            // CleanDlcName is assigned but never read. The file uses DlcName as passed in.
-            string CleanDlcName = DlcName;
 
 
 
