@@ -81,9 +81,9 @@ namespace Addon_Creator_Vehicles.UI
 
                     // handling.meta, dlctext.meta and shop_vehicle.meta sit directly in
                     // common/data. vehicles.meta sits in common/data/levels/gta5 and
-                    // vehiclelayouts.meta in common/data/ai. CreateHandlimgSedan only recognizes
+                    // vehiclelayouts.meta in common/data/ai. CreateHandlingSedan only recognizes
                     // "Sedan", so this call has to stay in the Sedan branch.
-                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlimgSedan(Type, dlcName), true);
+                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingSedan(Type, dlcName), true);
                     // Apart from handling.meta, vehicles.meta is the only file whose generator
                     // depends on Type, because CreateVehicles picks a generator per vehicle.
                     RpfFileEntry vehicles = RpfFile.CreateFile(gta5data, "vehicles.meta", CreateVehicles(Type, dlcName), true);
@@ -115,9 +115,9 @@ namespace Addon_Creator_Vehicles.UI
                     RpfFile rpfVeh = RpfFile.CreateNew(vehicle, "vehicles.rpf", RpfEncryption.OPEN);
                     RpfFile rpfVehMod = RpfFile.CreateNew(vehiclemod, $"{dlcName}_mods.rpf", RpfEncryption.OPEN);
 
-                    // CreateHandlimgCompaq only recognizes "Compaq"; called from any other branch,
+                    // CreateHandlingCompaq only recognizes "Compaq"; called from any other branch,
                     // it would return null.
-                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlimgCompaq(Type, dlcName), true);
+                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingCompaq(Type, dlcName), true);
                     RpfFileEntry vehicles = RpfFile.CreateFile(gta5data, "vehicles.meta", CreateVehicles(Type, dlcName), true);
                     RpfFileEntry vehiclelayouts = RpfFile.CreateFile(aidata, "vehiclelayouts.meta", CreateVehiclelayouts(Type, dlcName), true);
                     RpfFileEntry dlctext = RpfFile.CreateFile(data, "dlctext.meta", CreateDlcText(Type, dlcName), true);
@@ -144,9 +144,9 @@ namespace Addon_Creator_Vehicles.UI
                     RpfFile rpfVeh = RpfFile.CreateNew(vehicle, "vehicles.rpf", RpfEncryption.OPEN);
                     RpfFile rpfVehMod = RpfFile.CreateNew(vehiclemod, $"{dlcName}_mods.rpf", RpfEncryption.OPEN);
 
-                    // CreateHandlimgSportCar only recognizes "Sport". The branch literal and the
+                    // CreateHandlingSportCar only recognizes "Sport". The branch literal and the
                     // helper's literal must stay identical.
-                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlimgSportCar(Type, dlcName), true);
+                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingSportCar(Type, dlcName), true);
                     RpfFileEntry vehicles = RpfFile.CreateFile(gta5data, "vehicles.meta", CreateVehicles(Type, dlcName), true);
                     RpfFileEntry vehiclelayouts = RpfFile.CreateFile(aidata, "vehiclelayouts.meta", CreateVehiclelayouts(Type, dlcName), true);
                     RpfFileEntry dlctext = RpfFile.CreateFile(data, "dlctext.meta", CreateDlcText(Type, dlcName), true);
@@ -173,9 +173,9 @@ namespace Addon_Creator_Vehicles.UI
                     RpfFile rpfVeh = RpfFile.CreateNew(vehicle, "vehicles.rpf", RpfEncryption.OPEN);
                     RpfFile rpfVehMod = RpfFile.CreateNew(vehiclemod, $"{dlcName}_mods.rpf", RpfEncryption.OPEN);
 
-                    // CreateHandlimgSupercar only recognizes "Supercar"; any other Type gets null
+                    // CreateHandlingSupercar only recognizes "Supercar"; any other Type gets null
                     // bytes from it.
-                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlimgSupercar(Type, dlcName), true);
+                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingSupercar(Type, dlcName), true);
                     RpfFileEntry vehicles = RpfFile.CreateFile(gta5data, "vehicles.meta", CreateVehicles(Type, dlcName), true);
                     RpfFileEntry vehiclelayouts = RpfFile.CreateFile(aidata, "vehiclelayouts.meta", CreateVehiclelayouts(Type, dlcName), true);
                     RpfFileEntry dlctext = RpfFile.CreateFile(data, "dlctext.meta", CreateDlcText(Type, dlcName), true);
@@ -205,10 +205,10 @@ namespace Addon_Creator_Vehicles.UI
                     RpfFile rpfVeh = RpfFile.CreateNew(vehicle, "vehicles.rpf", RpfEncryption.OPEN);
                     RpfFile rpfVehMod = RpfFile.CreateNew(vehiclemod, $"{dlcName}_mods.rpf", RpfEncryption.OPEN);
 
-                    // Ambulan, Police and Firetruk share CreateHandlingServise, which picks a
+                    // Ambulan, Police and Firetruk share CreateHandlingService, which picks a
                     // separate generator for each of them by Type. A Type it does not list gets
                     // null.
-                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingServise(Type, dlcName), true);
+                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingService(Type, dlcName), true);
                     RpfFileEntry vehicles = RpfFile.CreateFile(gta5data, "vehicles.meta", CreateVehicles(Type, dlcName), true);
                     RpfFileEntry vehiclelayouts = RpfFile.CreateFile(aidata, "vehiclelayouts.meta", CreateVehiclelayouts(Type, dlcName), true);
                     RpfFileEntry dlctext = RpfFile.CreateFile(data, "dlctext.meta", CreateDlcText(Type, dlcName), true);
@@ -235,7 +235,7 @@ namespace Addon_Creator_Vehicles.UI
                     RpfFile rpfVeh = RpfFile.CreateNew(vehicle, "vehicles.rpf", RpfEncryption.OPEN);
                     RpfFile rpfVehMod = RpfFile.CreateNew(vehiclemod, $"{dlcName}_mods.rpf", RpfEncryption.OPEN);
 
-                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingServise(Type, dlcName), true);
+                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingService(Type, dlcName), true);
                     RpfFileEntry vehicles = RpfFile.CreateFile(gta5data, "vehicles.meta", CreateVehicles(Type, dlcName), true);
                     RpfFileEntry vehiclelayouts = RpfFile.CreateFile(aidata, "vehiclelayouts.meta", CreateVehiclelayouts(Type, dlcName), true);
                     RpfFileEntry dlctext = RpfFile.CreateFile(data, "dlctext.meta", CreateDlcText(Type, dlcName), true);
@@ -262,7 +262,7 @@ namespace Addon_Creator_Vehicles.UI
                     RpfFile rpfVeh = RpfFile.CreateNew(vehicle, "vehicles.rpf", RpfEncryption.OPEN);
                     RpfFile rpfVehMod = RpfFile.CreateNew(vehiclemod, $"{dlcName}_mods.rpf", RpfEncryption.OPEN);
 
-                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingServise(Type, dlcName), true);
+                    RpfFileEntry handling = RpfFile.CreateFile(data, "handling.meta", CreateHandlingService(Type, dlcName), true);
                     RpfFileEntry vehicles = RpfFile.CreateFile(gta5data, "vehicles.meta", CreateVehicles(Type, dlcName), true);
                     RpfFileEntry vehiclelayouts = RpfFile.CreateFile(aidata, "vehiclelayouts.meta", CreateVehiclelayouts(Type, dlcName), true);
                     RpfFileEntry dlctext = RpfFile.CreateFile(data, "dlctext.meta", CreateDlcText(Type, dlcName), true);
@@ -484,7 +484,7 @@ namespace Addon_Creator_Vehicles.UI
         /// else-if, but Type can equal only one literal, so at most one runs. Any other Type
         /// returns null.
         /// </summary>
-        static byte[] CreateHandlingServise(string Type, string dlcName)
+        static byte[] CreateHandlingService(string Type, string dlcName)
         {
             string handling = null;
             byte[] contentMeta = null;
@@ -518,7 +518,7 @@ namespace Addon_Creator_Vehicles.UI
         /// <summary>
         /// Returns handling bytes only for "Sedan" and null for any other Type.
         /// </summary>
-        static byte[] CreateHandlimgSedan(string Type, string dlcName)
+        static byte[] CreateHandlingSedan(string Type, string dlcName)
         {
             string handling = null;
             byte[] contentMeta = null;
@@ -633,7 +633,7 @@ namespace Addon_Creator_Vehicles.UI
         /// <summary>
         /// Returns handling bytes only for "Sport" and null for any other Type.
         /// </summary>
-        static byte[] CreateHandlimgSportCar(string Type, string dlcName)
+        static byte[] CreateHandlingSportCar(string Type, string dlcName)
         {
             string handling = null;
             byte[] contentMeta = null;
@@ -650,7 +650,7 @@ namespace Addon_Creator_Vehicles.UI
         /// <summary>
         /// Returns handling bytes only for "Supercar" and null for any other Type.
         /// </summary>
-        static byte[] CreateHandlimgSupercar(string Type, string dlcName)
+        static byte[] CreateHandlingSupercar(string Type, string dlcName)
         {
             string handling = null;
             byte[] contentMeta = null;
@@ -667,7 +667,7 @@ namespace Addon_Creator_Vehicles.UI
         /// <summary>
         /// Returns handling bytes only for "Compaq" and null for any other Type.
         /// </summary>
-        static byte[] CreateHandlimgCompaq(string Type, string dlcName)
+        static byte[] CreateHandlingCompaq(string Type, string dlcName)
         {
             string handling = null;
             byte[] contentMeta = null;
